@@ -18,15 +18,20 @@ namespace PrideLio
     public enum EToolCmpSegType : int
     {
         noRadiusCmp = 0,
+        Line = 1,
+        ARC,
+        Other,
     }
 
     /// <summary>
-    /// Only 0 and 4 are named; other values in between may come from the native side without a
-    /// matching member.
+    /// 0 to 4 are named; Normal, ToolCmp and Other take 1 to 3.
     /// </summary>
     public enum EPraseType : int
     {
         noRadiusCmp                     = 0,
+        Normal = 1,
+        ToolCmp,
+        Other,
 
         CMP_Type_End                    = 4,
     }

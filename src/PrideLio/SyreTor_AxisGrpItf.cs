@@ -420,7 +420,7 @@ namespace PrideLio
                 }
                 else
                 {
-                    return MC_CoordSystem.MC_AXIS_COORD;
+                    return MC_CoordSystem.CoordType_ACS;
                 }
             }
             set
@@ -483,7 +483,7 @@ namespace PrideLio
                 }
                 else
                 {
-                    return MC_CoordSystem.MC_AXIS_COORD;
+                    return MC_CoordSystem.CoordType_ACS;
                 }
             }
             set
@@ -504,7 +504,7 @@ namespace PrideLio
                 }
                 else
                 {
-                    return MC_CircMode.MC_BORDER_CIRC_MODE;
+                    return MC_CircMode.CircMode_Border;
                 }
             }
             set
@@ -525,7 +525,7 @@ namespace PrideLio
                 }
                 else
                 {
-                    return MC_CircPathChoice.MC_CLOCKWISE;
+                    return MC_CircPathChoice.CirPath_ClockWise;
                 }
             }
             set

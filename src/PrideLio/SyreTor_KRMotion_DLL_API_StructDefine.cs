@@ -1,25 +1,6 @@
 namespace PrideLio
 {
     // AxisGrp Layer
-    public enum EToolCmpSegType
-    {
-        /// <summary>
-        /// Numbering starts at 1, so a zero or default value is not a member.
-        /// </summary>
-        Line = 1,
-        ARC,
-        Other,
-    };
-    public enum EPraseType
-    {
-        /// <summary>
-        /// Numbering starts at 1, so default(EPraseType) is not a named value.
-        /// </summary>
-        Normal = 1,
-        ToolCmp,
-        Other,
-    };
-
     /// <summary>
     /// Under default marshalling each bool field is a 4-byte value, not 1 byte, and the enums are
     /// 4-byte ints. The native layout must use 4-byte fields for these.
