@@ -728,7 +728,7 @@ namespace PrideLio
         /// </summary>
         /// <param name="iovalue"></param>
         /// <returns></returns>
-        public int IoActReadDI(int iovalue)
+        public int IoActReadDI(ref int iovalue)
         {
             // Returns -1 without touching the library when the channel is not linked.
             if (m_isItfLinked)
@@ -737,8 +737,6 @@ namespace PrideLio
                 int iRet = SyreTorSys_IoActReadDI(m_linkedChannelID, ref retValue);
                 if (retValue )
                 {
-                    // iovalue is a by-value parameter, so this assignment is lost when the method
-                    // returns. Only the status code reaches the caller.
                     iovalue = 1;
                 }
                 else
@@ -755,10 +753,8 @@ namespace PrideLio
         /// </summary>
         /// <param name="iovalue"></param>
         /// <returns></returns>
-        public int IoActReadDO(int iovalue)
+        public int IoActReadDO(ref int iovalue)
         {
-            // Same pattern as IoActReadDI: the pin state ends up in a local and only the status
-            // code is returned.
             if (m_isItfLinked)
             {
             bool retValue = false;
@@ -784,9 +780,8 @@ namespace PrideLio
         /// </summary>
         /// <param name="iovalue"></param>
         /// <returns></returns>
-        public int IoActReadDIForSpecial(int iovalue)
+        public int IoActReadDIForSpecial(ref int iovalue)
         {
-            // Same pattern as IoActReadDI: the read value is not handed back to the caller.
             if (m_isItfLinked)
             {
             bool retValue = false;
@@ -809,9 +804,8 @@ namespace PrideLio
         /// </summary>
         /// <param name="iovalue"></param>
         /// <returns></returns>
-        public int IoActReadDOForSpecial(int iovalue)
+        public int IoActReadDOForSpecial(ref int iovalue)
         {
-            // Same pattern as IoActReadDI. Only the native status or -1 leaves the method.
             if (m_isItfLinked)
             {
             bool retValue = false;

@@ -1,0 +1,340 @@
+/*
+ * Stand-in for the controller's native motion libraries: the simulated controller's state, its
+ * start and clear calls, and the axis and group actions. See controller.h.
+ */
+#include <string.h>
+#include "controller.h"
+
+Controller ctl;
+
+void ctl_reset(void)
+{
+    memset(&ctl, 0, sizeof ctl);
+    krm_reset();
+    for (int i = 0; i < AXIS_NUM; i++)
+    {
+        NCAxisCtrl_StateInfo *s = &ctl.axes[i].state;
+        s->curState = Disabled;
+        s->simulation = s->communicationReady = s->readyForPowerOn = 1;
+        ctl.axes[i].act.curActFbID = ctl.axes[i].act.curIgnoreFbID = FbID_Idle;
+    }
+    for (int i = 0; i < GRP_NUM; i++)
+    {
+        Group *g = &ctl.grps[i];
+        g->state = Grp_Disabled;
+        g->para.jogCoordSys = g->para.coordSys = 1;
+        g->para.moveCirc_mode = g->para.moveCirc_pathChoice = 1;
+    }
+}
+
+__attribute__((constructor)) static void ctl_init(void)
+{
+    ctl_reset();
+}
+
+int SyreTor_StartKRMotionCtrler(const char *pKRMotionPrjFile)
+{
+    if (pKRMotionPrjFile == NULL || pKRMotionPrjFile[0] == '\0')
+    {
+        return RC_WrongPara;
+    }
+    ctl.running = 1;
+    return RC_NoError;
+}
+
+int SyreTor_ClearResource(void)
+{
+    ctl_reset();
+    return RC_NoError;
+}
+
+static int rc_check(int id, int count)
+{
+    if (!ctl.running)
+    {
+        return RC_WrongEnv;
+    }
+    return (id < 0 || id >= count) ? RC_WrongPara : RC_NoError;
+}
+
+int rc_axis(int id) { return rc_check(id, AXIS_NUM); }
+int rc_grp(int id) { return rc_check(id, GRP_NUM); }
+
+static int mc_of(int rc)
+{
+    return rc == RC_WrongEnv ? MCE_WrongEnv : rc == RC_WrongPara ? MCE_WrongPara : MCE_NoError;
+}
+
+int mc_axis(int id) { return mc_of(rc_axis(id)); }
+int mc_grp(int id) { return mc_of(rc_grp(id)); }
+
+int rc_io(int module, int channel)
+{
+    int rc = rc_check(module, 1);
+    if (rc == RC_NoError && (channel < 0 || channel >= IO_CH_NUM))
+    {
+        rc = RC_IoChannelNotExist;
+    }
+    return rc;
+}
+
+/* The pulse (encoder 0) or encoder count of a virtual device channel, or NULL. */
+const int64_t *io_count(int virDev, int channel, int encoder)
+{
+    if (virDev != 0 || channel < 0 || channel >= IO_CH_NUM)
+    {
+        return NULL;
+    }
+    return encoder ? &ctl.io.encoder[channel] : &ctl.io.pulse[channel];
+}
+
+/*---------------------------------------- Axis ----------------------------------------*/
+
+void ax_record(Axis *a, int fbId, int err)
+{
+    a->act.curActFbID = fbId;
+    a->act.isCurActBusy = 0;
+    a->act.isCurActSuccess = (err == MCE_NoError);
+    a->act.isCurActFailed = (err != MCE_NoError);
+    a->act.errorID = err;
+}
+
+/* Records and answers a motion command's outcome: refused unless the axis is powered. */
+static int ax_motion(Axis *a, int fbId)
+{
+    int err = a->state.powerOn ? MCE_NoError : MCE_WrongAxisState;
+    ax_record(a, fbId, err);
+    return err;
+}
+
+static void ax_rest(Axis *a)
+{
+    a->state.curVel = a->state.cmdVel = 0.0;
+    a->state.curState = StandStill;
+}
+
+int ax_power(Axis *a, int on)
+{
+    a->state.powerOn = (on != 0);
+    a->state.curVel = a->state.cmdVel = 0.0;
+    a->state.curState = on ? StandStill : Disabled;
+    return MCE_NoError;
+}
+
+int ax_reset(Axis *a)
+{
+    a->state.axisErrorCode = a->state.virAxisErrorCode = 0;
+    if (a->state.curState == ErrorStop)
+    {
+        a->state.curState = a->state.powerOn ? StandStill : Disabled;
+    }
+    ax_record(a, FbID_Reset, MCE_NoError);
+    return MCE_NoError;
+}
+
+int ax_setPos(Axis *a, int relative, double value)
+{
+    double pos = relative ? a->state.curPos + value : value;
+    a->state.curPos = a->state.cmdPos = pos;
+    ax_record(a, FbID_SetPos, MCE_NoError);
+    return MCE_NoError;
+}
+
+int ax_move(Axis *a, int fbId, double pos)
+{
+    int err = ax_motion(a, fbId);
+    if (err == MCE_NoError)
+    {
+        a->state.curPos = a->state.cmdPos = pos;
+        ax_rest(a);
+    }
+    return err;
+}
+
+int ax_vel(Axis *a, int fbId, double vel, int axisState)
+{
+    int err = ax_motion(a, fbId);
+    if (err == MCE_NoError)
+    {
+        a->state.curVel = a->state.cmdVel = vel;
+        a->state.curState = axisState;
+    }
+    return err;
+}
+
+int ax_torque(Axis *a, double torque)
+{
+    int err = ax_motion(a, FbID_TorqueCtrl);
+    if (err == MCE_NoError)
+    {
+        a->state.curTorque = a->state.cmdTorque = torque;
+    }
+    return err;
+}
+
+int ax_stop(Axis *a)
+{
+    int err = ax_motion(a, FbID_Stop);
+    if (err == MCE_NoError)
+    {
+        ax_rest(a);
+    }
+    return err;
+}
+
+int ax_home(Axis *a, double pos)
+{
+    int err = ax_motion(a, FbID_Home);
+    if (err == MCE_NoError)
+    {
+        a->state.curPos = a->state.cmdPos = pos;
+        a->state.isHomed = 1;
+        ax_rest(a);
+    }
+    return err;
+}
+
+/* Gear or cam in (SyncMotion) and out (StandStill). */
+int ax_sync(Axis *a, int fbId, int in)
+{
+    int err = in ? ax_motion(a, fbId) : MCE_NoError;
+    if (err == MCE_NoError)
+    {
+        a->state.curState = in ? SyncMotion : StandStill;
+        ax_record(a, fbId, err);
+    }
+    return err;
+}
+
+/* Runs a PVT buffer at once: the axis ends at its last point and the buffer is empty. */
+int ax_followPvt(Axis *a, int bufferId)
+{
+    if (bufferId < 0 || bufferId >= PVT_BUF_NUM)
+    {
+        ax_record(a, FbID_MovePVT, MCE_PVT_WrongBufferID);
+        return MCE_PVT_WrongBufferID;
+    }
+    PvtBuffer *b = &ctl.pvt[bufferId];
+    int err = ax_motion(a, FbID_MovePVT);
+    if (err == MCE_NoError && b->count > 0)
+    {
+        a->state.curPos = a->state.cmdPos = b->points[b->count - 1].pos;
+        ax_rest(a);
+        b->count = 0;
+    }
+    return err;
+}
+
+/* Puts the axis at a pulse or encoder count times the length per count. */
+int ax_follow(Axis *a, const int64_t *count, double lenPerCount, double *deltaPos)
+{
+    if (count == NULL)
+    {
+        return MCE_FollowHandWheelReadPluseFailed;
+    }
+    int err = a->state.powerOn ? MCE_NoError : MCE_WrongAxisState;
+    if (err == MCE_NoError)
+    {
+        double pos = (double)*count * lenPerCount;
+        if (deltaPos != NULL)
+        {
+            *deltaPos = pos - a->state.curPos;
+        }
+        a->state.curPos = a->state.cmdPos = pos;
+        a->state.curState = SyncMotion;
+    }
+    return err;
+}
+
+/*---------------------------------------- Group ----------------------------------------*/
+
+static void grp_record(Group *g, int fbId, int err)
+{
+    g->act.curActFbID = fbId;
+    g->act.isCurActBusy = 0;
+    g->act.isCurActSuccess = (err == MCE_NoError);
+    g->act.isCurActFailed = (err != MCE_NoError);
+    g->act.errorID = err;
+}
+
+static int grp_motion(Group *g, int fbId)
+{
+    int err = g->state == Grp_Disabled ? MCE_WrongGrpState : MCE_NoError;
+    grp_record(g, fbId, err);
+    return err;
+}
+
+int grp_enable(Group *g, int on)
+{
+    grp_stop(g, on ? Grp_Standby : Grp_Disabled);
+    grp_record(g, on ? FbID_Enable : FbID_Disable, MCE_NoError);
+    return MCE_NoError;
+}
+
+int grp_reset(Group *g)
+{
+    g->errorId = 0;
+    if (g->state == Grp_ErrorStop)
+    {
+        g->state = Grp_Standby;
+    }
+    grp_record(g, FbID_GrpReset, MCE_NoError);
+    return MCE_NoError;
+}
+
+int grp_setPos(Group *g, int relative, const MC_GrpPosition *value)
+{
+    for (int i = 0; i < GRP_AXIS_NUM; i++)
+    {
+        g->pos.posList[i] = (relative ? g->pos.posList[i] : 0.0) + value->posList[i];
+    }
+    grp_record(g, FbID_GrpSetPos, MCE_NoError);
+    return MCE_NoError;
+}
+
+int grp_move(Group *g, int fbId, int motionType, const MC_GrpPosition *target)
+{
+    int err = grp_motion(g, fbId);
+    if (err == MCE_NoError)
+    {
+        grp_stop(g, Grp_Standby);
+        memcpy(g->pos.posList, target->posList, GRP_AXIS_NUM * sizeof(double));
+        g->motionType = motionType;
+    }
+    return err;
+}
+
+int grp_jog(Group *g, int axisIndex, double vel)
+{
+    int err = grp_motion(g, FbID_GrpJog);
+    if (err == MCE_NoError)
+    {
+        memset(&g->vel, 0, sizeof g->vel);
+        g->vel.posList[axisIndex] = vel;
+        g->pathVel = vel < 0 ? -vel : vel;
+        g->state = Grp_Moving;
+        g->motionType = GrpMove_Jog;
+    }
+    return err;
+}
+
+/* Brings the group to rest in the given state. */
+int grp_stop(Group *g, int state)
+{
+    memset(&g->vel, 0, sizeof g->vel);
+    g->pathVel = 0.0;
+    g->state = state;
+    g->motionType = GrpMove_Idle;
+    return MCE_NoError;
+}
+
+/* Stops a group that is not disabled and leaves it in the given state. */
+int grp_halt(Group *g, int state)
+{
+    int err = grp_motion(g, FbID_GrpStop);
+    if (err == MCE_NoError)
+    {
+        grp_stop(g, state);
+    }
+    return err;
+}
