@@ -44,7 +44,7 @@ namespace PrideLio
 
         // 获取数据采集轨迹监测对象的名字
         [DllImport("SyreTor_KitharaSysManage_Library.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern int DAQ_GetTracerObjName(SyreTor_DAQChannelCfg cfgData, string pObjName);
+        public static extern int DAQ_GetTracerObjName(SyreTor_DAQChannelCfg cfgData, StringBuilder pObjName);
 
         // 配置采集通道的开/关状态
         [DllImport("SyreTor_KitharaSysManage_Library.dll", CallingConvention = CallingConvention.StdCall)]
