@@ -43,6 +43,7 @@ namespace PrideLio
         public static extern int DAQ_GetSupportChannelMaxNum();
 
         // 获取数据采集轨迹监测对象的名字
+        // pObjName receives the name, so give it room for all of it, e.g. new StringBuilder(64).
         [DllImport("SyreTor_KitharaSysManage_Library.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern int DAQ_GetTracerObjName(SyreTor_DAQChannelCfg cfgData, StringBuilder pObjName);
 

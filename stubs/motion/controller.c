@@ -90,20 +90,20 @@ const int64_t *io_count(int virDev, int channel, int encoder)
 
 /*---------------------------------------- Axis ----------------------------------------*/
 
-void ax_record(Axis *a, int fbId, int err)
+void act_record(CurActState *act, int fbId, int err)
 {
-    a->act.curActFbID = fbId;
-    a->act.isCurActBusy = 0;
-    a->act.isCurActSuccess = (err == MCE_NoError);
-    a->act.isCurActFailed = (err != MCE_NoError);
-    a->act.errorID = err;
+    act->curActFbID = fbId;
+    act->isCurActBusy = 0;
+    act->isCurActSuccess = (err == MCE_NoError);
+    act->isCurActFailed = (err != MCE_NoError);
+    act->errorID = err;
 }
 
 /* Records and answers a motion command's outcome: refused unless the axis is powered. */
 static int ax_motion(Axis *a, int fbId)
 {
     int err = a->state.powerOn ? MCE_NoError : MCE_WrongAxisState;
-    ax_record(a, fbId, err);
+    act_record(&a->act, fbId, err);
     return err;
 }
 
@@ -128,7 +128,7 @@ int ax_reset(Axis *a)
     {
         a->state.curState = a->state.powerOn ? StandStill : Disabled;
     }
-    ax_record(a, FbID_Reset, MCE_NoError);
+    act_record(&a->act, FbID_Reset, MCE_NoError);
     return MCE_NoError;
 }
 
@@ -136,7 +136,7 @@ int ax_setPos(Axis *a, int relative, double value)
 {
     double pos = relative ? a->state.curPos + value : value;
     a->state.curPos = a->state.cmdPos = pos;
-    ax_record(a, FbID_SetPos, MCE_NoError);
+    act_record(&a->act, FbID_SetPos, MCE_NoError);
     return MCE_NoError;
 }
 
@@ -201,7 +201,7 @@ int ax_sync(Axis *a, int fbId, int in)
     if (err == MCE_NoError)
     {
         a->state.curState = in ? SyncMotion : StandStill;
-        ax_record(a, fbId, err);
+        act_record(&a->act, fbId, err);
     }
     return err;
 }
@@ -211,7 +211,7 @@ int ax_followPvt(Axis *a, int bufferId)
 {
     if (bufferId < 0 || bufferId >= PVT_BUF_NUM)
     {
-        ax_record(a, FbID_MovePVT, MCE_PVT_WrongBufferID);
+        act_record(&a->act, FbID_MovePVT, MCE_PVT_WrongBufferID);
         return MCE_PVT_WrongBufferID;
     }
     PvtBuffer *b = &ctl.pvt[bufferId];
@@ -248,26 +248,17 @@ int ax_follow(Axis *a, const int64_t *count, double lenPerCount, double *deltaPo
 
 /*---------------------------------------- Group ----------------------------------------*/
 
-static void grp_record(Group *g, int fbId, int err)
-{
-    g->act.curActFbID = fbId;
-    g->act.isCurActBusy = 0;
-    g->act.isCurActSuccess = (err == MCE_NoError);
-    g->act.isCurActFailed = (err != MCE_NoError);
-    g->act.errorID = err;
-}
-
 static int grp_motion(Group *g, int fbId)
 {
     int err = g->state == Grp_Disabled ? MCE_WrongGrpState : MCE_NoError;
-    grp_record(g, fbId, err);
+    act_record(&g->act, fbId, err);
     return err;
 }
 
 int grp_enable(Group *g, int on)
 {
     grp_stop(g, on ? Grp_Standby : Grp_Disabled);
-    grp_record(g, on ? FbID_Enable : FbID_Disable, MCE_NoError);
+    act_record(&g->act, on ? FbID_Enable : FbID_Disable, MCE_NoError);
     return MCE_NoError;
 }
 
@@ -278,7 +269,7 @@ int grp_reset(Group *g)
     {
         g->state = Grp_Standby;
     }
-    grp_record(g, FbID_GrpReset, MCE_NoError);
+    act_record(&g->act, FbID_GrpReset, MCE_NoError);
     return MCE_NoError;
 }
 
@@ -288,7 +279,7 @@ int grp_setPos(Group *g, int relative, const MC_GrpPosition *value)
     {
         g->pos.posList[i] = (relative ? g->pos.posList[i] : 0.0) + value->posList[i];
     }
-    grp_record(g, FbID_GrpSetPos, MCE_NoError);
+    act_record(&g->act, FbID_GrpSetPos, MCE_NoError);
     return MCE_NoError;
 }
 

@@ -197,6 +197,7 @@ int rc_io(int module, int channel);
 
 /* Axis and group actions shared by the wrappers and the PLCopen blocks; each answers an
    MCError_* code and records its outcome in the object's action state. */
+void act_record(CurActState *act, int fbId, int err);
 int ax_power(Axis *a, int on);
 int ax_reset(Axis *a);
 int ax_setPos(Axis *a, int relative, double value);
@@ -208,7 +209,6 @@ int ax_home(Axis *a, double pos);
 int ax_sync(Axis *a, int fbId, int in);
 int ax_followPvt(Axis *a, int bufferId);
 int ax_follow(Axis *a, const int64_t *count, double lenPerCount, double *deltaPos);
-void ax_record(Axis *a, int fbId, int err);
 
 int grp_enable(Group *g, int on);
 int grp_reset(Group *g);

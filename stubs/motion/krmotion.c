@@ -681,7 +681,7 @@ void MC_CamTableSelect(int masterAxisID, int slaveAxisID, int camTableResourceID
         p->cam_isMasterAbsolute = (masterAbsolute != 0);
         p->cam_isSlaveAbsolute = (slaveAbsolute != 0);
         p->cam_camTableID = *camTableID = camTableResourceID;
-        ax_record(a, FbID_CamTableSelect, err);
+        act_record(&a->act, FbID_CamTableSelect, err);
     }
     report(err, Done, NULL, Error, ErrorID);
 }

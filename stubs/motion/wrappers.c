@@ -58,7 +58,7 @@ int SyreTorSys_ActCamTableSelect(int id, int camTableResoID)
 {
     AXIS(id);
     a->para.advancedPara.cam_camTableID = camTableResoID;
-    ax_record(a, FbID_CamTableSelect, MCE_NoError);
+    act_record(&a->act, FbID_CamTableSelect, MCE_NoError);
     return rc;
 }
 
@@ -73,7 +73,7 @@ int SyreTorSys_ActSwitchInHandWheelCtrlMode(int id)
     AXIS(id);
     NCAxisCtrl_AdvancedPara *p = &a->para.advancedPara;
     int err = ax_follow(a, io_count(p->hw_pluseSrcDevID, p->hw_pluseSrcIndex, 0), p->hw_BaseMoveLen, NULL);
-    ax_record(a, a->act.curActFbID, err);
+    act_record(&a->act, a->act.curActFbID, err);
     return rc;
 }
 
@@ -84,7 +84,7 @@ int SyreTorSys_ActSwitchOutHandWheelCtrlMode(int id)
     {
         a->state.curState = StandStill;
     }
-    ax_record(a, a->act.curActFbID, MCE_NoError);
+    act_record(&a->act, a->act.curActFbID, MCE_NoError);
     return rc;
 }
 
