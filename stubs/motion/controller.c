@@ -99,6 +99,16 @@ void act_record(CurActState *act, int fbId, int err)
     act->errorID = err;
 }
 
+double *ax_para(Axis *a, int paraId)
+{
+    return (paraId < 0 || paraId >= AXIS_PARA_NUM) ? NULL : &a->paraByNumber[paraId];
+}
+
+int *ax_io(int *values, int channelId)
+{
+    return (channelId < 0 || channelId >= AXIS_IO_NUM) ? NULL : &values[channelId];
+}
+
 /* Records and answers a motion command's outcome: refused unless the axis is powered. */
 static int ax_motion(Axis *a, int fbId)
 {

@@ -198,6 +198,10 @@ int rc_io(int module, int channel);
 /* Axis and group actions shared by the wrappers and the PLCopen blocks; each answers an
    MCError_* code and records its outcome in the object's action state. */
 void act_record(CurActState *act, int fbId, int err);
+/* An axis's parameter by number, or NULL; bool values are 0 or 1. */
+double *ax_para(Axis *a, int paraId);
+/* One of an axis's digital inputs or outputs, or NULL. */
+int *ax_io(int *values, int channelId);
 int ax_power(Axis *a, int on);
 int ax_reset(Axis *a);
 int ax_setPos(Axis *a, int relative, double value);

@@ -114,6 +114,12 @@ static void report(int err, int *ok, int *busy, int *error, int *errorID)
     if (busy != NULL) *busy = 1;
 }
 
+/* The error of a block that looked up a numbered item: the ID check's, or a wrong number. */
+static int found(int err, const void *item)
+{
+    return err != MCE_NoError ? err : item == NULL ? MCE_WrongPara : MCE_NoError;
+}
+
 /* Clears the outputs; returns from the block unless it runs; err is then the ID check's result. */
 #define BLOCK(check, id, run, errorID, ...) \
     clear(errorID, __VA_ARGS__, (int *)NULL); \
@@ -525,33 +531,27 @@ void MC_SetPosition(int axisID, int Execute, double Position, int Relative, int 
     report(err, Done, NULL, Error, ErrorID);
 }
 
-static int paraNumber(int err, int parameterNumber)
-{
-    return (err == MCE_NoError && (parameterNumber < 0 || parameterNumber >= AXIS_PARA_NUM)) ? MCE_WrongPara : err;
-}
-
 void MC_ReadParameter(int axisID, int enable, int parameterNumber, int *valid, int *busy, int *error, int *errorID, double *value)
 {
     AXIS_BLOCK(axisID, enable, errorID, valid, busy, error);
-    err = paraNumber(err, parameterNumber);
-    if (err == MCE_NoError) *value = a->paraByNumber[parameterNumber];
-    report(err, valid, NULL, error, errorID);
+    double *p = err ? NULL : ax_para(a, parameterNumber);
+    if (p != NULL) *value = *p;
+    report(found(err, p), valid, NULL, error, errorID);
 }
 
 void MC_ReadBoolParameter(int axisID, int enable, int parameterNumber, int *valid, int *busy, int *error, int *errorID, int *value)
 {
-    AXIS_BLOCK(axisID, enable, errorID, valid, busy, error);
-    err = paraNumber(err, parameterNumber);
-    if (err == MCE_NoError) *value = (a->paraByNumber[parameterNumber] != 0.0);
-    report(err, valid, NULL, error, errorID);
+    double d = 0.0;
+    MC_ReadParameter(axisID, enable, parameterNumber, valid, busy, error, errorID, &d);
+    if (*valid) *value = (d != 0.0);
 }
 
 void MC_WriteParameter(int axisID, int execute, int parameterNumber, double value, int *done, int *busy, int *error, int *errorID)
 {
     AXIS_BLOCK(axisID, execute, errorID, done, busy, error);
-    err = paraNumber(err, parameterNumber);
-    if (err == MCE_NoError) a->paraByNumber[parameterNumber] = value;
-    report(err, done, NULL, error, errorID);
+    double *p = err ? NULL : ax_para(a, parameterNumber);
+    if (p != NULL) *p = value;
+    report(found(err, p), done, NULL, error, errorID);
 }
 
 void MC_WriteBoolParameter(int axisID, int execute, int parameterNumber, int value, int *done, int *busy, int *error, int *errorID)
@@ -559,33 +559,28 @@ void MC_WriteBoolParameter(int axisID, int execute, int parameterNumber, int val
     MC_WriteParameter(axisID, execute, parameterNumber, value ? 1.0 : 0.0, done, busy, error, errorID);
 }
 
-static int *axisIo(int err, int *values, int number)
-{
-    return (err != MCE_NoError || number < 0 || number >= AXIS_IO_NUM) ? NULL : &values[number];
-}
-
 void MC_ReadDigitalInput(int axisID, int enable, int inputNumber, int *valid, int *busy, int *error, int *errorID, int *value)
 {
     AXIS_BLOCK(axisID, enable, errorID, valid, busy, error);
-    int *v = axisIo(err, a->di, inputNumber);
+    int *v = err ? NULL : ax_io(a->di, inputNumber);
     if (v != NULL) *value = *v;
-    report(v != NULL ? MCE_NoError : err ? err : MCE_WrongPara, valid, NULL, error, errorID);
+    report(found(err, v), valid, NULL, error, errorID);
 }
 
 void MC_ReadDigitalOutput(int axisID, int enable, int outputNumber, int *valid, int *busy, int *error, int *errorID, int *value)
 {
     AXIS_BLOCK(axisID, enable, errorID, valid, busy, error);
-    int *v = axisIo(err, a->dout, outputNumber);
+    int *v = err ? NULL : ax_io(a->dout, outputNumber);
     if (v != NULL) *value = *v;
-    report(v != NULL ? MCE_NoError : err ? err : MCE_WrongPara, valid, NULL, error, errorID);
+    report(found(err, v), valid, NULL, error, errorID);
 }
 
 void MC_WriteDigitalOutput(int axisID, int execute, int outputNumber, int value, int *done, int *busy, int *error, int *errorID)
 {
     AXIS_BLOCK(axisID, execute, errorID, done, busy, error);
-    int *v = axisIo(err, a->dout, outputNumber);
+    int *v = err ? NULL : ax_io(a->dout, outputNumber);
     if (v != NULL) *v = (value != 0);
-    report(v != NULL ? MCE_NoError : err ? err : MCE_WrongPara, done, NULL, error, errorID);
+    report(found(err, v), done, NULL, error, errorID);
 }
 
 #define AXIS_READ(name, field) \
@@ -1011,7 +1006,7 @@ void MC_GroupWriteParameter(int grpID, int execute, int parameterNumber, MC_GrpP
     GRP_BLOCK(grpID, execute, errorID, done, busy, error);
     MC_GrpPosition *p = err ? NULL : grp_para(g, parameterNumber);
     if (p != NULL) *p = value;
-    report(p != NULL ? MCE_NoError : err ? err : MCE_WrongPara, done, NULL, error, errorID);
+    report(found(err, p), done, NULL, error, errorID);
 }
 
 void MC_GroupWriteDoubleParameter(int grpID, int execute, int parameterNumber, double value,
@@ -1033,7 +1028,7 @@ void MC_GroupReadParameter(int grpID, int enable, int parameterNumber,
     GRP_BLOCK(grpID, enable, errorID, valid, busy, error);
     MC_GrpPosition *p = err ? NULL : grp_para(g, parameterNumber);
     if (p != NULL) *value = *p;
-    report(p != NULL ? MCE_NoError : err ? err : MCE_WrongPara, valid, NULL, error, errorID);
+    report(found(err, p), valid, NULL, error, errorID);
 }
 
 void MC_GroupReadDoubleParameter(int grpID, int enable, int parameterNumber,

@@ -88,18 +88,12 @@ int SyreTorSys_ActSwitchOutHandWheelCtrlMode(int id)
     return rc;
 }
 
-static int axis_para(int paraId)
-{
-    return (paraId < 0 || paraId >= AXIS_PARA_NUM) ? RC_WrongPara : RC_NoError;
-}
-
 int SyreTorSys_ActWritePara(int id, int paraId, double value)
 {
     AXIS(id);
-    if ((rc = axis_para(paraId)) == RC_NoError)
-    {
-        a->paraByNumber[paraId] = value;
-    }
+    double *p = ax_para(a, paraId);
+    if (p == NULL) return RC_WrongPara;
+    *p = value;
     return rc;
 }
 
@@ -111,10 +105,9 @@ int SyreTorSys_ActWriteBoolPara(int id, int paraId, int value)
 int SyreTorSys_ActReadPara(int id, int paraId, double *value)
 {
     AXIS(id);
-    if ((rc = axis_para(paraId)) == RC_NoError)
-    {
-        *value = a->paraByNumber[paraId];
-    }
+    double *p = ax_para(a, paraId);
+    if (p == NULL) return RC_WrongPara;
+    *value = *p;
     return rc;
 }
 
@@ -129,15 +122,10 @@ int SyreTorSys_ActReadBoolPara(int id, int paraId, int *value)
     return rc;
 }
 
-static int *axis_io(int *values, int channelId)
-{
-    return (channelId < 0 || channelId >= AXIS_IO_NUM) ? NULL : &values[channelId];
-}
-
 int SyreTorSys_ActReadAxisDI(int id, int channelId, int *value)
 {
     AXIS(id);
-    int *v = axis_io(a->di, channelId);
+    int *v = ax_io(a->di, channelId);
     if (v == NULL) return RC_WrongPara;
     *value = *v;
     return rc;
@@ -146,7 +134,7 @@ int SyreTorSys_ActReadAxisDI(int id, int channelId, int *value)
 int SyreTorSys_ActReadAxisDO(int id, int channelId, int *value)
 {
     AXIS(id);
-    int *v = axis_io(a->dout, channelId);
+    int *v = ax_io(a->dout, channelId);
     if (v == NULL) return RC_WrongPara;
     *value = *v;
     return rc;
@@ -155,7 +143,7 @@ int SyreTorSys_ActReadAxisDO(int id, int channelId, int *value)
 int SyreTorSys_ActWriteAxisDO(int id, int channelId, int value)
 {
     AXIS(id);
-    int *v = axis_io(a->dout, channelId);
+    int *v = ax_io(a->dout, channelId);
     if (v == NULL) return RC_WrongPara;
     *v = (value != 0);
     return rc;
