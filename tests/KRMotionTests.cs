@@ -284,8 +284,14 @@ public class KRMotionTests
         Assert.True(done);
         KRMotion.MC_GearIn(0, 1, true, 3, 2, MC_Source.MCSrc_SetVaule, 1, 1, 1, ref inGear, ref busy, ref active, ref aborted, ref error, ref errorID);
         Assert.True(inGear);
+        KRMotion.MC_MoveRelative(0, true, 8.0, 1, 1, 1, 1, ref done, ref busy, ref active, ref aborted, ref error, ref errorID);
+        Assert.Equal(12.0, Position(1));
         KRMotion.MC_GearOut(1, true, ref done, ref busy, ref error, ref errorID);
         Assert.True(done);
+        KRMotion.MC_MoveRelative(0, true, 8.0, 1, 1, 1, 1, ref done, ref busy, ref active, ref aborted, ref error, ref errorID);
+        Assert.Equal(12.0, Position(1));
+        KRMotion.MC_GearIn(1, 1, true, 3, 2, MC_Source.MCSrc_SetVaule, 1, 1, 1, ref inGear, ref busy, ref active, ref aborted, ref error, ref errorID);
+        Assert.Equal((false, KRMotion.MCError_WrongPara), (inGear, errorID));
 
         int status = 0;
         KRMotion.SyreTor_SetPluseCntData(0, 1, 200);
@@ -415,6 +421,17 @@ public class KRMotionTests
         KRMotion.SMC_ClearPVTDataBuf(1, true, ref busy, ref done, ref error, ref errorID);
         KRMotion.SMC_GetPVTBufDataNum(1, true, ref busy, ref valid, ref error, ref errorID, ref count);
         Assert.Equal(0, count);
+
+        KRMotion.SMC_PutPVTDataToBuf(3, true, 0.0, 0.0, 0.0, ref busy, ref done, ref error, ref errorID);
+        KRMotion.SMC_PutPVTDataToBuf(3, true, 5.0, 3.5, 1.0, ref busy, ref done, ref error, ref errorID);
+        KRMotion.SMC_FollowPVT(0, true, 3, 0, 1, 1, 1, ref busy, ref aborted, ref error, ref errorID);
+        Assert.Equal((true, KRMotion.MCError_PVT_BufferIsNullAndEndVelNotZero, 5.0), (error, errorID, Position(0)));
+        Assert.Equal((MC_AxisState.ErrorStop, KRMotion.MCError_PVT_BufferIsNullAndEndVelNotZero), (axis.State_axisState, axis.State_axisErrorCode));
+        axis.ActMoveAbsolute(1.0, 9.0);
+        Assert.Equal((KRMotion.MCError_WrongAxisState, 5.0), (axis.ActState_errorID, axis.State_curPos));
+        axis.ActReset();
+        axis.ActMoveAbsolute(1.0, 9.0);
+        Assert.Equal(9.0, axis.State_curPos);
     }
 
     [Fact]

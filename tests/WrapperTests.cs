@@ -84,6 +84,7 @@ public class WrapperTests
 
         axis.ActTorqueCtrl(2.5);
         Assert.Equal(2.5, axis.State_curTorque);
+        axis.Para_gearRatioDenominator = 1;
         axis.ActGearIn();
         Assert.Equal(MC_AxisState.SyncMotion, axis.State_axisState);
         axis.ActGearOut();

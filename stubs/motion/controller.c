@@ -109,12 +109,32 @@ int *ax_io(int *values, int channelId)
     return (channelId < 0 || channelId >= AXIS_IO_NUM) ? NULL : &values[channelId];
 }
 
-/* Records and answers a motion command's outcome: refused unless the axis is powered. */
+/* Motion commands are refused unless the axis is powered and not in ErrorStop. */
+static int ax_canMove(Axis *a)
+{
+    return a->state.powerOn && a->state.curState != ErrorStop ? MCE_NoError : MCE_WrongAxisState;
+}
+
+/* Records and answers a motion command's outcome. */
 static int ax_motion(Axis *a, int fbId)
 {
-    int err = a->state.powerOn ? MCE_NoError : MCE_WrongAxisState;
+    int err = ax_canMove(a);
     act_record(&a->act, fbId, err);
     return err;
+}
+
+/* Puts the axis at a new position by a motion; the axes geared to it move by its change times their ratio. */
+static void ax_moveTo(Axis *a, double pos)
+{
+    for (int i = 0; i < AXIS_NUM; i++)
+    {
+        Axis *s = &ctl.axes[i];
+        if (s->gearMaster == a && s->state.curState == SyncMotion)
+        {
+            s->state.curPos = s->state.cmdPos = s->state.curPos + (pos - a->state.curPos) * s->gearRatio;
+        }
+    }
+    a->state.curPos = a->state.cmdPos = pos;
 }
 
 static void ax_rest(Axis *a)
@@ -123,11 +143,15 @@ static void ax_rest(Axis *a)
     a->state.curState = StandStill;
 }
 
+/* Only a reset leaves ErrorStop. */
 int ax_power(Axis *a, int on)
 {
     a->state.powerOn = (on != 0);
     a->state.curVel = a->state.cmdVel = 0.0;
-    a->state.curState = on ? StandStill : Disabled;
+    if (a->state.curState != ErrorStop)
+    {
+        a->state.curState = on ? StandStill : Disabled;
+    }
     return MCE_NoError;
 }
 
@@ -155,7 +179,7 @@ int ax_move(Axis *a, int fbId, double pos)
     int err = ax_motion(a, fbId);
     if (err == MCE_NoError)
     {
-        a->state.curPos = a->state.cmdPos = pos;
+        ax_moveTo(a, pos);
         ax_rest(a);
     }
     return err;
@@ -197,26 +221,50 @@ int ax_home(Axis *a, double pos)
     int err = ax_motion(a, FbID_Home);
     if (err == MCE_NoError)
     {
-        a->state.curPos = a->state.cmdPos = pos;
+        ax_moveTo(a, pos);
         a->state.isHomed = 1;
         ax_rest(a);
     }
     return err;
 }
 
-/* Gear or cam in (SyncMotion) and out (StandStill). */
+/* Gear or cam in (SyncMotion) and out (StandStill); either ends a gear. */
 int ax_sync(Axis *a, int fbId, int in)
 {
     int err = in ? ax_motion(a, fbId) : MCE_NoError;
     if (err == MCE_NoError)
     {
-        a->state.curState = in ? SyncMotion : StandStill;
+        if (in || a->state.curState == SyncMotion)
+        {
+            a->state.curState = in ? SyncMotion : StandStill;
+        }
+        a->gearMaster = NULL;
         act_record(&a->act, fbId, err);
     }
     return err;
 }
 
-/* Runs a PVT buffer at once: the axis ends at its last point and the buffer is empty. */
+/* Gears the axis to the master and ratio in its parameters: another axis, and a denominator that is not 0. */
+int ax_gearIn(Axis *a)
+{
+    NCAxisCtrl_AdvancedPara *p = &a->para.advancedPara;
+    int masterId = p->gear_masterID;
+    if (masterId < 0 || masterId >= AXIS_NUM || &ctl.axes[masterId] == a || p->gear_ratioDenominator == 0)
+    {
+        act_record(&a->act, FbID_GearIn, MCE_WrongPara);
+        return MCE_WrongPara;
+    }
+    int err = ax_sync(a, FbID_GearIn, 1);
+    if (err == MCE_NoError)
+    {
+        a->gearMaster = &ctl.axes[masterId];
+        a->gearRatio = (double)p->gear_ratioNumerator / p->gear_ratioDenominator;
+    }
+    return err;
+}
+
+/* Runs a PVT buffer at once: the axis ends at its last point and the buffer is empty. A last
+   point whose velocity is not 0 leaves the axis in ErrorStop. */
 int ax_followPvt(Axis *a, int bufferId)
 {
     if (bufferId < 0 || bufferId >= PVT_BUF_NUM)
@@ -228,9 +276,16 @@ int ax_followPvt(Axis *a, int bufferId)
     int err = ax_motion(a, FbID_MovePVT);
     if (err == MCE_NoError && b->count > 0)
     {
-        a->state.curPos = a->state.cmdPos = b->points[b->count - 1].pos;
+        PvtPoint *last = &b->points[b->count - 1];
+        ax_moveTo(a, last->pos);
         ax_rest(a);
         b->count = 0;
+        if (last->vel != 0.0)
+        {
+            err = a->state.axisErrorCode = MCE_PVT_BufferIsNullAndEndVelNotZero;
+            a->state.curState = ErrorStop;
+            act_record(&a->act, FbID_MovePVT, err);
+        }
     }
     return err;
 }
@@ -242,7 +297,7 @@ int ax_follow(Axis *a, const int64_t *count, double lenPerCount, double *deltaPo
     {
         return MCE_FollowHandWheelReadPluseFailed;
     }
-    int err = a->state.powerOn ? MCE_NoError : MCE_WrongAxisState;
+    int err = ax_canMove(a);
     if (err == MCE_NoError)
     {
         double pos = (double)*count * lenPerCount;
@@ -250,8 +305,9 @@ int ax_follow(Axis *a, const int64_t *count, double lenPerCount, double *deltaPo
         {
             *deltaPos = pos - a->state.curPos;
         }
-        a->state.curPos = a->state.cmdPos = pos;
+        ax_moveTo(a, pos);
         a->state.curState = SyncMotion;
+        a->gearMaster = NULL;
     }
     return err;
 }

@@ -46,6 +46,7 @@
 #define MCE_PVT_TimeDataSmallThanZero 101
 #define MCE_PVT_FirstDataTimeNotEqualToZero 102
 #define MCE_PVT_TimeDataIsSmallThanBefore 103
+#define MCE_PVT_BufferIsNullAndEndVelNotZero 104
 
 /* MC_AxisState */
 enum { Disabled = 1, StandStill, Stopping, Homing, DiscreteMotion, SyncMotion, ContinuousMotion, ErrorStop };
@@ -143,12 +144,14 @@ typedef struct PACKED {
     float pinPulseTimeTrunOn, pinPulseTimeTrunOff;
 } EZIOItf_Parameter;
 
-typedef struct {
+typedef struct Axis {
     NCAxisCtrl_StateInfo state;
     CurActState act;
     NCAxisCtrl_Parameter para;
     double paraByNumber[AXIS_PARA_NUM];
     int di[AXIS_IO_NUM], dout[AXIS_IO_NUM];
+    struct Axis *gearMaster;    /* followed at gearRatio while the axis is in SyncMotion, or NULL */
+    double gearRatio;
 } Axis;
 
 typedef struct {
@@ -211,6 +214,7 @@ int ax_torque(Axis *a, double torque);
 int ax_stop(Axis *a);
 int ax_home(Axis *a, double pos);
 int ax_sync(Axis *a, int fbId, int in);
+int ax_gearIn(Axis *a);
 int ax_followPvt(Axis *a, int bufferId);
 int ax_follow(Axis *a, const int64_t *count, double lenPerCount, double *deltaPos);
 

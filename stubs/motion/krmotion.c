@@ -818,7 +818,6 @@ void MC_GearIn(int masterAxisID, int slaveAxisID, int Execute, int ratioNumerato
     int *InGear, int *Busy, int *Active, int *CommandAborted, int *Error, int *ErrorID)
 {
     AXIS_BLOCK(slaveAxisID, Execute, ErrorID, InGear, Busy, Active, CommandAborted, Error);
-    if (err == MCE_NoError) err = mc_axis(masterAxisID);
     if (err == MCE_NoError)
     {
         NCAxisCtrl_AdvancedPara *p = &a->para.advancedPara;
@@ -826,7 +825,7 @@ void MC_GearIn(int masterAxisID, int slaveAxisID, int Execute, int ratioNumerato
         p->gear_ratioNumerator = ratioNumerator;
         p->gear_ratioDenominator = ratioDenominator;
         p->gear_masterValueSource = masterValueSource;
-        err = ax_sync(a, FbID_GearIn, 1);
+        err = ax_gearIn(a);
     }
     report(err, InGear, Busy, Error, ErrorID);
 }

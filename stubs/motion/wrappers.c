@@ -51,7 +51,7 @@ int SyreTorSys_ActWriteHomeParaToServo(int id) { return rc_axis(id); }
 int SyreTorSys_ActStopMove(int id) { AXIS(id); ax_stop(a); return rc; }
 int SyreTorSys_ActEmgStop(int id) { AXIS(id); ax_stop(a); return rc; }
 
-int SyreTorSys_ActGearIn(int id) { AXIS(id); ax_sync(a, FbID_GearIn, 1); return rc; }
+int SyreTorSys_ActGearIn(int id) { AXIS(id); ax_gearIn(a); return rc; }
 int SyreTorSys_ActGearOut(int id) { AXIS(id); ax_sync(a, FbID_GearOut, 0); return rc; }
 
 int SyreTorSys_ActCamTableSelect(int id, int camTableResoID)
