@@ -249,7 +249,7 @@ int ax_gearIn(Axis *a)
 {
     NCAxisCtrl_AdvancedPara *p = &a->para.advancedPara;
     int masterId = p->gear_masterID;
-    if (masterId < 0 || masterId >= AXIS_NUM || &ctl.axes[masterId] == a || p->gear_ratioDenominator == 0)
+    if (mc_axis(masterId) != MCE_NoError || &ctl.axes[masterId] == a || p->gear_ratioDenominator == 0)
     {
         act_record(&a->act, FbID_GearIn, MCE_WrongPara);
         return MCE_WrongPara;
