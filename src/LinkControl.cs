@@ -2341,7 +2341,7 @@ public partial class LinkControl
     [DllImport("LinkControl.dll", CallingConvention=CallingConvention.StdCall)] 
     public static unsafe extern int		KS_getAnalogStream(Handle hBoard, void* pBuffer, int length, int* pLength, int flags);
     [DllImport("LinkControl.dll", CallingConvention=CallingConvention.StdCall)] 
-    public static extern int		KS_valueToVolt(Handle hBoard, int gain, int mode, uint value, float pVolt, int flags);
+    public static unsafe extern int		KS_valueToVolt(Handle hBoard, int gain, int mode, uint value, float* pVolt, int flags);
     [DllImport("LinkControl.dll", CallingConvention=CallingConvention.StdCall)] 
     public static extern int		KS_setAnalogValue(Handle hBoard, int channel, int mode, int value, int flags);
     [DllImport("LinkControl.dll", CallingConvention=CallingConvention.StdCall)] 

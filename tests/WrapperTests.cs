@@ -213,7 +213,7 @@ public class WrapperTests
         Assert.Equal(KRMotion.ReturnCode_WrongPara, axis.LinkNCAxis(99));
         Assert.False(axis.m_isItfLinked);
         Assert.Equal(0, axis.LinkNCAxis(1));
-        Assert.Equal(0, axis.LinkNCAxis(99));
+        Assert.Equal(KRMotion.ReturnCode_WrongPara, axis.LinkNCAxis(99));
         Assert.Equal(1, axis.m_linkedNCAxisID);
         Assert.Equal(0, axis.ActPowerOn());
         Assert.True(axis.State_powerOn);
@@ -222,10 +222,12 @@ public class WrapperTests
 
         var group = new SyreTor_AxisGrpItf();
         group.LinkAxisGrp(0);
+        Assert.Equal(KRMotion.ReturnCode_WrongPara, group.LinkAxisGrp(99));
         group.DisConnectAxisGrp();
         Assert.Equal(-1, group.ActEnable());
         var io = new SyreTor_IoItf();
         io.LinkIoChannel(0);
+        Assert.Equal(KRMotion.ReturnCode_WrongPara, io.LinkIoChannel(99));
         io.DisConnectIoChannel();
         int value = 0;
         Assert.Equal(-1, io.IoActReadDI(ref value));

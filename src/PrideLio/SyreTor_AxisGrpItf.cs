@@ -32,7 +32,7 @@ namespace PrideLio
         /// <summary>
         /// Links this wrapper to the native axis group with the given id and caches pointers into
         /// the native action-state and parameter blocks. A zero result means success; any other
-        /// value is passed back from the native layer.
+        /// value is the link error, or else the first pointer fetch that failed.
         /// </summary>
         public int LinkAxisGrp(int linkObjId)
         {
@@ -44,31 +44,32 @@ namespace PrideLio
             }
 
             // This also runs when the link call failed but an earlier link succeeded, so the
-            // pointers are fetched again for the previously linked group and its result is
-            // returned instead of the link failure.
+            // pointers are fetched again for the previously linked group, and the link failure is
+            // still returned.
             if(m_isItfLinked == true)
             {
                 AxisGrpCtrl_curActState* pCurActStateInfo;
-                res = SyreTorSys_GetAxisGrpCurActStateItf(m_linkedObjID, &pCurActStateInfo);
+                int actStateRes = SyreTorSys_GetAxisGrpCurActStateItf(m_linkedObjID, &pCurActStateInfo);
 
                 AxisGrpCtrl_Parameter* pPara;
-                // Both native calls run in turn and only the second result is kept, so a failure
-                // to get the live action-state pointer is hidden if the parameter pointer call
-                // succeeds.
-                res = SyreTorSys_GetAxisGrpParaItf(m_linkedObjID, &pPara);
+                int paraRes = SyreTorSys_GetAxisGrpParaItf(m_linkedObjID, &pPara);
 
                 // Both pointers are stored even if a fetch call failed, so whatever the native
                 // side left in the locals becomes what every ActState_ and Para_ member reads
                 // through.
                 m_pCurActStateInfo = pCurActStateInfo;
                 m_pPara = pPara;
+                if(res == 0)
+                {
+                    res = (actStateRes != 0) ? actStateRes : paraRes;
+                }
             }
             return res;
         }
 
         /// <summary>
         /// Unlinks the group. The wrapper forgets the id only when the native call returns zero,
-        /// and it always returns zero to the caller whatever the native result was.
+        /// and it returns the native result to the caller.
         /// </summary>
         public int DisConnectAxisGrp()
         {
@@ -83,7 +84,7 @@ namespace PrideLio
                 m_linkedObjID = -1;
             }
 
-            return 0;
+            return res;
         }
 
         #region Action State Members

@@ -667,7 +667,7 @@ namespace PrideLio
 
         /// <summary>
         /// Links the channel, then caches the native state and parameter pointers. The return value
-        /// comes from the last native call made.
+        /// is the link error, or else the first fetch that failed, or MC_OK.
         /// </summary>
         public unsafe int LinkIoChannel(int linkIoId)
         {
@@ -683,19 +683,19 @@ namespace PrideLio
             if (m_isItfLinked)
             {
                 EZIoItf_curActState* pCurActState;
-                // The return code of this call is overwritten on the next line, so only the
-                // parameter fetch's result reaches the caller.
-                iRet = SyreTorSys_GetIoChannelStateInfoItf(m_linkedChannelID, &pCurActState);
+                int stateRet = SyreTorSys_GetIoChannelStateInfoItf(m_linkedChannelID, &pCurActState);
                 EZIOItf_Parameter* pPram;
-                iRet = SyreTorSys_GetIoChannelParaItf(m_linkedChannelID, &pPram);
+                int paraRet = SyreTorSys_GetIoChannelParaItf(m_linkedChannelID, &pPram);
       
                 // The pointers are stored unconditionally, whatever the two fetch calls returned.
                 m_pCurActStateInfo = pCurActState;
                 m_pPara = pPram;
+                if (iRet == (int)ErrorCode.MC_OK)
+                {
+                    iRet = (stateRet != (int)ErrorCode.MC_OK) ? stateRet : paraRet;
+                }
             }
 
-            // On a failed link with no earlier link, this is the link error code. Otherwise it is
-            // the parameter-fetch code.
             return iRet;
         }
 
@@ -714,8 +714,7 @@ namespace PrideLio
                 m_linkedChannelID = -1;
             }
 
-            // Always returns 0, so callers cannot see a disconnect failure from this return value.
-            return 0;
+            return iRet;
         }
 
         /// <summary>

@@ -2037,8 +2037,8 @@ namespace PrideLio
 
 
         /// <summary>
-        /// Links the axis, then caches the three native pointers. The return value is whatever the
-        /// last native call returned.
+        /// Links the axis, then caches the three native pointers. The return value is the link
+        /// error, or else the first fetch that failed, or 0.
         /// </summary>
         public unsafe int LinkNCAxis(int linkNCAxisID)
         {
@@ -2054,21 +2054,21 @@ namespace PrideLio
             if (m_isItfLinked)
             {
                 NCAxisCtrl_StateInfo* pStateInfo;
-                // The first two fetch results are overwritten. Only the parameter fetch's status
-                // is returned.
-                iRet = SyreTorSys_GetStateInfoItf(m_linkedNCAxisID, &pStateInfo);
+                int stateRet = SyreTorSys_GetStateInfoItf(m_linkedNCAxisID, &pStateInfo);
                 NCAxisCtrl_curActState* pCurActState;
-                iRet = SyreTorSys_GetCurActStateItf(m_linkedNCAxisID, &pCurActState);
+                int actStateRet = SyreTorSys_GetCurActStateItf(m_linkedNCAxisID, &pCurActState);
                 NCAxisCtrl_Parameter* pPram;
-                iRet = SyreTorSys_GetParaItf(m_linkedNCAxisID, &pPram);
+                int paraRet = SyreTorSys_GetParaItf(m_linkedNCAxisID, &pPram);
                 // The pointers are stored even if a fetch reported an error.
                 m_pStateInfo = pStateInfo;
                 m_pCurActStateInfo = pCurActState;
                 m_pPara = pPram;
+                if (iRet == 0)
+                {
+                    iRet = (stateRet != 0) ? stateRet : (actStateRet != 0) ? actStateRet : paraRet;
+                }
             }
 
-            // On a failed first link this is the link error. After a link it is the GetParaItf
-            // status.
             return iRet;
         }
 
@@ -2087,8 +2087,7 @@ namespace PrideLio
                 m_linkedNCAxisID = -1;
             }
 
-            // Always returns 0, so a disconnect failure is not reported to the caller.
-            return 0;
+            return iRet;
         }
 
 
