@@ -160,7 +160,7 @@ namespace PrideLio
                     if (m_pPara != null)
                     {
                         // The field is stored as uint in native memory and exposed unchanged.
-                        return (uint)m_pPara->config.pin_type;
+                        return m_pPara->config.pin_type;
                     }
                     else
                     {
@@ -174,7 +174,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.pin_type = (uint)value;
+                        m_pPara->config.pin_type = value;
                     }
                 }
             }
@@ -193,7 +193,7 @@ namespace PrideLio
                     {
                         // This field is pin_level, the same field that Para_DoPinLevel reads and
                         // writes. DI and DO views share it.
-                        return (uint)m_pPara->config.pin_level;
+                        return m_pPara->config.pin_level;
                     }
                     else
                     {
@@ -207,7 +207,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.pin_level = (uint)value;
+                        m_pPara->config.pin_level = value;
                     }
                 }
             }
@@ -226,7 +226,7 @@ namespace PrideLio
                     {
                         // This field is pin_connection, which is also used by
                         // Para_DoPinConnection.
-                        return (uint)m_pPara->config.pin_connection;
+                        return m_pPara->config.pin_connection;
                     }
                     else
                     {
@@ -240,7 +240,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.pin_connection = (uint)value;
+                        m_pPara->config.pin_connection = value;
                     }
                 }
             }
@@ -257,7 +257,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        return (uint)m_pPara->config.pin_filter;
+                        return m_pPara->config.pin_filter;
                     }
                     else
                     {
@@ -271,7 +271,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.pin_filter = (uint)value;
+                        m_pPara->config.pin_filter = value;
                     }
                 }
             }
@@ -319,7 +319,7 @@ namespace PrideLio
                     {
                         // byAxis is shared with Para_DOByAxis. The getter widens the stored byte
                         // to uint.
-                        return (uint)m_pPara->config.byAxis;
+                        return m_pPara->config.byAxis;
                     }
                     else
                     {
@@ -409,7 +409,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        return (uint)m_pPara->config.doPinType;
+                        return m_pPara->config.doPinType;
                     }
                     else
                     {
@@ -423,7 +423,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.doPinType = (uint)value;
+                        m_pPara->config.doPinType = value;
                     }
                 }
             }
@@ -440,7 +440,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        return (uint)m_pPara->config.doPinTypeDetail;
+                        return m_pPara->config.doPinTypeDetail;
                     }
                     else
                     {
@@ -454,7 +454,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.doPinTypeDetail = (uint)value;
+                        m_pPara->config.doPinTypeDetail = value;
                     }
                 }
             }
@@ -473,7 +473,7 @@ namespace PrideLio
                     {
                         // This field is the same pin_level that Para_DiPinLevel uses. A write here
                         // changes what the DI accessor reads.
-                        return (uint)m_pPara->config.pin_level;
+                        return m_pPara->config.pin_level;
                     }
                     else
                     {
@@ -487,7 +487,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.pin_level = (uint)value;
+                        m_pPara->config.pin_level = value;
                     }
                 }
             }
@@ -505,7 +505,7 @@ namespace PrideLio
                     if (m_pPara != null)
                     {
                         // This field is the same pin_connection that Para_DiPinConnection uses.
-                        return (uint)m_pPara->config.pin_connection;
+                        return m_pPara->config.pin_connection;
                     }
                     else
                     {
@@ -519,7 +519,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.pin_connection = (uint)value;
+                        m_pPara->config.pin_connection = value;
                     }
                 }
             }
@@ -536,7 +536,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        return (uint)m_pPara->config.pin_drive;
+                        return m_pPara->config.pin_drive;
                     }
                     else
                     {
@@ -550,7 +550,7 @@ namespace PrideLio
                 {
                     if (m_pPara != null)
                     {
-                        m_pPara->config.pin_drive = (uint)value;
+                        m_pPara->config.pin_drive = value;
                     }
                 }
             }
@@ -623,7 +623,7 @@ namespace PrideLio
                     if (m_pPara != null)
                     {
                         // This field is the same byAxis as Para_DIByAxis.
-                        return (uint)m_pPara->config.byAxis;
+                        return m_pPara->config.byAxis;
                     }
                     else
                     {
