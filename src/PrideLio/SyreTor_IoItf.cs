@@ -684,12 +684,12 @@ namespace PrideLio
             {
                 EZIoItf_curActState* pCurActState;
                 int stateRet = SyreTorSys_GetIoChannelStateInfoItf(m_linkedChannelID, &pCurActState);
-                EZIOItf_Parameter* pPram;
-                int paraRet = SyreTorSys_GetIoChannelParaItf(m_linkedChannelID, &pPram);
+                EZIOItf_Parameter* pPara;
+                int paraRet = SyreTorSys_GetIoChannelParaItf(m_linkedChannelID, &pPara);
       
                 // The pointers are stored unconditionally, whatever the two fetch calls returned.
                 m_pCurActStateInfo = pCurActState;
-                m_pPara = pPram;
+                m_pPara = pPara;
                 if (iRet == (int)ErrorCode.MC_OK)
                 {
                     iRet = (stateRet != (int)ErrorCode.MC_OK) ? stateRet : paraRet;

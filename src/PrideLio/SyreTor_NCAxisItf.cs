@@ -2057,12 +2057,12 @@ namespace PrideLio
                 int stateRet = SyreTorSys_GetStateInfoItf(m_linkedNCAxisID, &pStateInfo);
                 NCAxisCtrl_curActState* pCurActState;
                 int actStateRet = SyreTorSys_GetCurActStateItf(m_linkedNCAxisID, &pCurActState);
-                NCAxisCtrl_Parameter* pPram;
-                int paraRet = SyreTorSys_GetParaItf(m_linkedNCAxisID, &pPram);
+                NCAxisCtrl_Parameter* pPara;
+                int paraRet = SyreTorSys_GetParaItf(m_linkedNCAxisID, &pPara);
                 // The pointers are stored even if a fetch reported an error.
                 m_pStateInfo = pStateInfo;
                 m_pCurActStateInfo = pCurActState;
-                m_pPara = pPram;
+                m_pPara = pPara;
                 if (iRet == 0)
                 {
                     iRet = (stateRet != 0) ? stateRet : (actStateRet != 0) ? actStateRet : paraRet;
